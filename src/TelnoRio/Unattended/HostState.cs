@@ -86,8 +86,10 @@ internal sealed class HostState
 		using var k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(
 			Installer.RegKey + "\\Private", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, sec);
 		// The rules given to CreateSubKey only apply when it creates the key; this also applies
-		// them to an existing key.
-		k.SetAccessControl(sec);
+		// them to an existing key, through a handle opened with the right to change them.
+		using (var acl = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Installer.RegKey + "\\Private",
+			Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.ChangePermissions | RegistryRights.ReadKey))
+			acl!.SetAccessControl(sec);
 		k.SetValue("InstallKey", key);
 	}
 
