@@ -124,6 +124,7 @@ public class LiveKitTests
         Assert.Equal(req, copy);
         copy.PerformRpc.Method = "b";
         Assert.Equal("a", req.PerformRpc.Method);
+        Assert.NotEqual(req, copy);
 
         var res = FfiResponse.Parser.ParseFrom(new FfiResponse { NewCaptureSource = new NewCaptureSourceResponse() }.ToByteArray().Concat(Extra).ToArray());
         var resCopy = res.Clone();

@@ -150,23 +150,6 @@ namespace LiveKit.Proto
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public MessageOneofCase MessageCase {
-      // Use this to branch on the held response instead of probing each accessor for non-null. It
-      // is None both after ClearMessage and after any accessor was set to null.
-      get { return messageCase_; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void ClearMessage() {
-      // Both fields are reset together, so afterwards every response accessor returns null.
-      // _unknownFields is left as it is.
-      messageCase_ = MessageOneofCase.None;
-      message_ = null;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       // The as cast yields null for any object that is not an FfiResponse. The typed overload then
       // reports it as not equal instead of throwing.
