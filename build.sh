@@ -28,8 +28,10 @@ trap cleanup EXIT
 # The Hub stand-in on a free loopback port, with an install key made for this run.
 port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1",0)); print(s.getsockname()[1])')
 export TELNORIO_HUB="http://127.0.0.1:$port/api.php"
-export TELNORIO_KEY=$(head -c 20 /dev/urandom | od -An -tx1 | tr -d ' \n')
-dotnet stubs/hub/bin/Release/net10.0/Hub.dll --urls "http://127.0.0.1:$port" --key "$TELNORIO_KEY=Test Company" >"$out/hub.log" 2>&1 &
+key() { head -c 20 /dev/urandom | od -An -tx1 | tr -d ' \n'; }
+export TELNORIO_KEY=$(key) TELNORIO_KEY2=$(key)
+dotnet stubs/hub/bin/Release/net10.0/Hub.dll --urls "http://127.0.0.1:$port" \
+	--key "$TELNORIO_KEY=Test Company" --key "$TELNORIO_KEY2=Second Company" >"$out/hub.log" 2>&1 &
 pids+=($!)
 
 # NUT: upsd with the dummy-ups driver reading nut/ups.dev, configured from the files kept with the tests.
@@ -43,5 +45,11 @@ NUT_CONFPATH=$out/nut NUT_STATEPATH=$out/nut/state /lib/nut/upsd -u root >>"$out
 export WINEPREFIX=$out/wine WINEDEBUG=-all TELNORIO_APP="$out/app/TelnoRio.exe"
 rm -rf "$WINEPREFIX" && mkdir -p "$WINEPREFIX"
 wineserver -p
+# wineboot starts the prefix's desktop, which must see the X display, so the boot and the tests share one Xvfb.
+# Debian's Wine does not load its own fonts (fonts-wine): they are copied into the prefix, or WinForms finds none.
+# No window manager runs on Xvfb: unmanaged windows hide at once instead of waiting for one.
+xvfb-run -a -s "-screen 0 1280x800x24" bash -c '
 wineboot -i >/dev/null 2>&1
-xvfb-run -a -s "-screen 0 1280x800x24" wine "$out/tests/TelnoRio.Tests.exe" "${@:2}"
+cp /usr/share/wine/fonts/*.ttf "$WINEPREFIX/drive_c/windows/Fonts/"
+wine reg add "HKCU\\Software\\Wine\\X11 Driver" /v Managed /d N /f >/dev/null 2>&1
+wine "$0" "$@"' "$out/tests/TelnoRio.Tests.exe" "${@:2}"

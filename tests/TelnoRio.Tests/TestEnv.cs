@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
 using Microsoft.Win32;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -13,6 +15,7 @@ internal static class TestEnv
 {
 	internal static string Hub => Environment.GetEnvironmentVariable("TELNORIO_HUB")!;
 	internal static string Key => Environment.GetEnvironmentVariable("TELNORIO_KEY")!;
+	internal static string Key2 => Environment.GetEnvironmentVariable("TELNORIO_KEY2")!;
 	internal static string App => WinPath(Environment.GetEnvironmentVariable("TELNORIO_APP")!);
 	internal static string UpsDev => WinPath(Environment.GetEnvironmentVariable("TELNORIO_UPS_DEV")!);
 
@@ -35,5 +38,13 @@ internal static class TestEnv
 	{
 		using var k = Registry.LocalMachine.CreateSubKey(Unattended.Installer.RegKey);
 		k.SetValue("Hub", Hub);
+	}
+
+	/// <summary>Posts to the Hub stand-in, its own admin routes included.</summary>
+	internal static async Task<JsonObject> HubPost(string route, object body)
+	{
+		using var http = new HttpClient();
+		var resp = await http.PostAsJsonAsync(Hub + "?r=" + Uri.EscapeDataString(route), body);
+		return JsonNode.Parse(await resp.Content.ReadAsStringAsync())!.AsObject();
 	}
 }

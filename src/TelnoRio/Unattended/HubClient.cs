@@ -13,6 +13,15 @@ internal sealed class HubClient
 	const string ApiBase = "https://hub.example/api.php";
 	readonly HttpClient _http;
 
+	/// <summary>
+	/// ApiBase, unless the registry value Hub under HKLM\SOFTWARE\Milalor\Assist points elsewhere.
+	/// </summary>
+	static string Api()
+	{
+		using var k = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Installer.RegKey);
+		return k?.GetValue("Hub") as string ?? ApiBase;
+	}
+
 	public HubClient(int timeoutSeconds = 20)
 	{
 		_http = new HttpClient { Timeout = TimeSpan.FromSeconds(timeoutSeconds) };
@@ -21,7 +30,7 @@ internal sealed class HubClient
 	public async Task<(int Status, JsonObject Body)> PostAsync(string route, object payload, string? deviceKey)
 	{
 		// The route is escaped, so "a/b" is sent as "?r=a%2Fb".
-		using var req = new HttpRequestMessage(HttpMethod.Post, ApiBase + "?r=" + Uri.EscapeDataString(route))
+		using var req = new HttpRequestMessage(HttpMethod.Post, Api() + "?r=" + Uri.EscapeDataString(route))
 		{ Content = HubJson.Content(payload) };
 		if (deviceKey != null) req.Headers.Add("X-Device-Key", deviceKey);
 		try

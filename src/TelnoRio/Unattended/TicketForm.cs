@@ -150,20 +150,26 @@ internal sealed class TicketForm : Form
         await Task.Delay(450);
         try
         {
-            // VirtualScreen spans every monitor, so its origin can be negative. A 1920x1080 screen
-            // left of the primary gives (-1920, 0, 3840, 1080); copying from r.X, r.Y to 0, 0
-            // keeps that left part in the bitmap.
-            var r = SystemInformation.VirtualScreen;
-            using var bmp = new WinDrawing.Bitmap(r.Width, r.Height, PixelFormat.Format24bppRgb);
-            using (var g = WinDrawing.Graphics.FromImage(bmp)) g.CopyFromScreen(r.X, r.Y, 0, 0, r.Size);
-            using var ms = new MemoryStream();
-            bmp.Save(ms, ImageFormat.Png);
             // The time uses dots because colons are not allowed in Windows file names.
-            Add($"Screenshot {DateTime.Now:HH.mm.ss}.png", "image/png", ms.ToArray());
+            Add($"Screenshot {DateTime.Now:HH.mm.ss}.png", "image/png", CaptureScreen());
         }
         catch (Exception ex) { _error.Text = "Could not take a screenshot: " + ex.Message; }
         Show();
         Activate();
+    }
+
+    /// <summary>The whole virtual screen as a PNG.</summary>
+    internal static byte[] CaptureScreen()
+    {
+        // VirtualScreen spans every monitor, so its origin can be negative. A 1920x1080 screen
+        // left of the primary gives (-1920, 0, 3840, 1080); copying from r.X, r.Y to 0, 0
+        // keeps that left part in the bitmap.
+        var r = SystemInformation.VirtualScreen;
+        using var bmp = new WinDrawing.Bitmap(r.Width, r.Height, PixelFormat.Format24bppRgb);
+        using (var g = WinDrawing.Graphics.FromImage(bmp)) g.CopyFromScreen(r.X, r.Y, 0, 0, r.Size);
+        using var ms = new MemoryStream();
+        bmp.Save(ms, ImageFormat.Png);
+        return ms.ToArray();
     }
 
     private void AttachFile()
