@@ -13,7 +13,7 @@ if [ "$(uname -m)" != x86_64 ]; then
 fi
 
 publish() { dotnet publish "$1" -c Release -r win-x64 --self-contained true -o "$2" "${@:3}"; }
-publish src/TelnoRio/TelnoRio.csproj "$out/app" -p:PublishSingleFile=true -p:IncludeAllContentForSelfExtract=true
+publish src/TelnoRio/TelnoRio.csproj "$out/app" -p:PublishSingleFile=true -p:EnableCompressionInSingleFile=true
 publish tests/TelnoRio.Tests/TelnoRio.Tests.csproj "$out/tests"
 
 pids=()
@@ -45,11 +45,13 @@ NUT_CONFPATH=$out/nut NUT_STATEPATH=$out/nut/state /lib/nut/upsd -u root >>"$out
 export WINEPREFIX=$out/wine WINEDEBUG=-all TELNORIO_APP="$out/app/TelnoRio.exe"
 rm -rf "$WINEPREFIX" && mkdir -p "$WINEPREFIX"
 wineserver -p
-# wineboot starts the prefix's desktop, which must see the X display, so the boot and the tests share one Xvfb.
+# wineboot starts the prefix's desktop, which must see the X display, so the boots and the tests share one Xvfb.
+# The first boot makes the prefix; a service created while its auto-start services are still starting cannot
+# start, so the prefix is booted a second time, which settles at once.
 # Debian's Wine does not load its own fonts (fonts-wine): they are copied into the prefix, or WinForms finds none.
 # No window manager runs on Xvfb: unmanaged windows hide at once instead of waiting for one.
 xvfb-run -a -s "-screen 0 1280x800x24" bash -c '
-wineboot -i >/dev/null 2>&1
+wineboot -i >/dev/null 2>&1 && wineserver -k && sleep 1 && wineserver -p && wineboot >/dev/null 2>&1
 cp /usr/share/wine/fonts/*.ttf "$WINEPREFIX/drive_c/windows/Fonts/"
 wine reg add "HKCU\\Software\\Wine\\X11 Driver" /v Managed /d N /f >/dev/null 2>&1
-wine "$0" "$@"' "$out/tests/TelnoRio.Tests.exe" "${@:2}"
+wine "$0" -parallel none "$@"' "$out/tests/TelnoRio.Tests.exe" "${@:2}"

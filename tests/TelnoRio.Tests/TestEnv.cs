@@ -47,4 +47,11 @@ internal static class TestEnv
 		var resp = await http.PostAsJsonAsync(Hub + "?r=" + Uri.EscapeDataString(route), body);
 		return JsonNode.Parse(await resp.Content.ReadAsStringAsync())!.AsObject();
 	}
+
+	/// <summary>Waits up to the given time for a condition, then asserts it.</summary>
+	internal static async Task Until(Func<bool> condition, int seconds = 30)
+	{
+		for (var end = DateTime.UtcNow.AddSeconds(seconds); !condition() && DateTime.UtcNow < end;) await Task.Delay(250);
+		Xunit.Assert.True(condition());
+	}
 }
