@@ -81,6 +81,17 @@ public class InstalledTests(Installation install) : IClassFixture<Installation>
 	}
 
 	[Fact]
+	public async Task ServiceStartsTheUninstallTheHubAsksFor()
+	{
+		var log = Path.Combine(Installer.DataDir, "install.log");
+		int refusals() => File.ReadAllText(log).Split("uninstall refused").Length;
+		var before = refusals();
+		await TestEnv.HubPost("admin/set", new { uninstall = true });
+		// Started by the service, which is not the system account under Wine: refused, and logged.
+		await TestEnv.Until(() => refusals() > before, 90);
+	}
+
+	[Fact]
 	public async Task HostSendsTheScreenAndGoesWithTheService()
 	{
 		await TestEnv.HubPost("admin/set", new { screenshot = true });
