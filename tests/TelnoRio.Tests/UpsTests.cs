@@ -10,8 +10,12 @@ public class UpsTests
 	static JsonObject Nut(string ups = "ups", int port = 3493) =>
 		new() { ["host"] = "127.0.0.1", ["port"] = port, ["ups"] = ups, ["user"] = "monuser", ["pass"] = "secret" };
 
-	static void Power(string status, int charge) =>
+	// dummy-ups reads the file again when its modification time, in whole seconds, changes: so no two writes share a second.
+	static void Power(string status, int charge)
+	{
+		Thread.Sleep(1100);
 		File.WriteAllText(TestEnv.UpsDev, $"ups.status: {status}\nbattery.charge: {charge}\nbattery.runtime: {charge * 18}\n");
+	}
 
 	[Fact]
 	public async Task FollowsThePowerThroughLowBatteryAndBack()
