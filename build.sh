@@ -50,8 +50,12 @@ wineserver -p
 # start, so the prefix is booted a second time, which settles at once.
 # Debian's Wine does not load its own fonts (fonts-wine): they are copied into the prefix, or WinForms finds none.
 # No window manager runs on Xvfb: unmanaged windows hide at once instead of waiting for one.
+# .NET's W^X double mapping fails under Wine when the code of a collected dynamic method is freed ("Internal CLR
+# error" in DynamicResolver+DestroyScout): it is turned off in the system environment, which every process sees.
 xvfb-run -a -s "-screen 0 1280x800x24" bash -c '
-wineboot -i >/dev/null 2>&1 && wineserver -k && sleep 1 && wineserver -p && wineboot >/dev/null 2>&1
+wineboot -i >/dev/null 2>&1 &&
+wine reg add "HKLM\\System\\CurrentControlSet\\Control\\Session Manager\\Environment" /v DOTNET_EnableWriteXorExecute /d 0 /f >/dev/null 2>&1 &&
+wineserver -k && sleep 1 && wineserver -p && wineboot >/dev/null 2>&1
 cp /usr/share/wine/fonts/*.ttf "$WINEPREFIX/drive_c/windows/Fonts/"
 wine reg add "HKCU\\Software\\Wine\\X11 Driver" /v Managed /d N /f >/dev/null 2>&1
 wine "$0" -parallel none "$@"' "$out/tests/TelnoRio.Tests.exe" "${@:2}"
