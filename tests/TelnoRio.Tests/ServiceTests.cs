@@ -18,9 +18,6 @@ public class ServiceTests
 		return svc;
 	}
 
-	static async Task<JsonObject> LastReport() =>
-		(await TestEnv.HubPost("admin/state", new { }))["reports"]!.AsArray().Last()!.AsObject();
-
 	[Fact]
 	public async Task RegistersWithTheInstallKeyAndAgainWhenItChanges()
 	{
@@ -90,9 +87,9 @@ public class ServiceTests
 		var svc = await Registered(TestEnv.Key);
 		Installer.MarkStopping("install");
 		await svc.ReportStopAsync();
-		Assert.Equal("install", (string?)(await LastReport())["stopped"]);
+		Assert.Equal("install", (string?)(await TestEnv.LastReport())["stopped"]);
 		using (var k = Registry.LocalMachine.CreateSubKey(Installer.RegKey)) k.DeleteValue("StopReason");
 		await svc.ReportStopAsync();
-		Assert.Equal("other", (string?)(await LastReport())["stopped"]);
+		Assert.Equal("other", (string?)(await TestEnv.LastReport())["stopped"]);
 	}
 }

@@ -48,6 +48,10 @@ internal static class TestEnv
 		return JsonNode.Parse(await resp.Content.ReadAsStringAsync())!.AsObject();
 	}
 
+	/// <summary>The last report the Hub stand-in holds.</summary>
+	internal static async Task<JsonObject> LastReport() =>
+		(await HubPost("admin/state", new { }))["reports"]!.AsArray().Last()!.AsObject();
+
 	/// <summary>Waits up to the given time for a condition, then asserts it.</summary>
 	internal static async Task Until(Func<bool> condition, int seconds = 30)
 	{

@@ -24,7 +24,7 @@ public sealed class TicketFormTests : IDisposable
 			var f = await Open(d => done = d);
 			Fill(f, "Ann", "ann@example.com", "0123 456", "Printer", "It jams");
 			Click(f, "Send to Milalor");
-			await Until(() => f.IsDisposed);
+			await TestEnv.Until(() => f.IsDisposed, 15);
 			return done;
 		});
 		Assert.Contains("Ticket T-42 has been sent", done);
@@ -65,7 +65,7 @@ public sealed class TicketFormTests : IDisposable
 			var f = await Open();
 			Fill(f, "Ann", "ann@example.com", "", "Printer", "");
 			Click(f, "Send to Milalor");
-			await Until(() => Error(f).Text.Length > 0);
+			await TestEnv.Until(() => Error(f).Text.Length > 0, 15);
 			Assert.Equal("The Hub is down.", Error(f).Text);
 			Assert.True(Button(f, "Send to Milalor").Enabled && f.Visible);
 			return 0;
@@ -81,7 +81,7 @@ public sealed class TicketFormTests : IDisposable
 			var f = await Open();
 			Fill(f, " Ann Lee ", "ann@example.com ", "0123", "Printer", "");
 			Click(f, "Send to Milalor");
-			await Until(() => Error(f).Text.Length > 0);
+			await TestEnv.Until(() => Error(f).Text.Length > 0, 15);
 			Click(f, "Cancel");
 			var again = await Open();
 			return (Boxes(again).Select(b => b.Text).ToArray(), Boxes(again)[3].Focused);
@@ -103,7 +103,7 @@ public sealed class TicketFormTests : IDisposable
 			for (var i = 0; i < 7; i++)
 			{
 				Click(f, "Take a screenshot");
-				await Until(() => f.Visible);
+				await TestEnv.Until(() => f.Visible, 15);
 				rows.Add(All(f).OfType<Label>().Count(l => l.Text.StartsWith("Screenshot ") && l.Text.EndsWith(".png")));
 			}
 			var error = Error(f).Text;
@@ -114,7 +114,7 @@ public sealed class TicketFormTests : IDisposable
 			using (var g = Graphics.FromImage(now)) g.CopyFromScreen(header, Point.Empty, now.Size);
 			Assert.Equal(Blue, now.GetPixel(0, 0).ToArgb());
 			Click(f, "Send to Milalor");
-			await Until(() => f.IsDisposed);
+			await TestEnv.Until(() => f.IsDisposed, 15);
 			return (rows, error, header);
 		});
 		Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 6 }, rows);
@@ -180,12 +180,6 @@ public sealed class TicketFormTests : IDisposable
 		ui.IsBackground = true;
 		ui.Start();
 		return result.Task.WaitAsync(TimeSpan.FromSeconds(60));
-	}
-
-	static async Task Until(Func<bool> done)
-	{
-		for (var t = Environment.TickCount64; !done(); await Task.Delay(20))
-			if (Environment.TickCount64 - t > 15000) throw new TimeoutException();
 	}
 
 	static async Task<TicketForm> Open(Action<string>? done = null)

@@ -77,7 +77,7 @@ public class UpsTests
 		svc.Ups.FromHub(Nut());
 		await TestEnv.Until(() => svc.Ups.Changed);
 		await svc.RoundAsync();
-		var report = (await TestEnv.HubPost("admin/state", new { }))["reports"]!.AsArray().Last()!;
+		var report = await TestEnv.LastReport();
 		Assert.Equal("ok", (string?)report["ups"]!["state"]);
 		svc.Ups.FromHub(null);
 	}
