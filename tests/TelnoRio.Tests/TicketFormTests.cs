@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text.Json.Nodes;
 using Microsoft.Win32;
 using TelnoRio.Unattended;
@@ -130,6 +131,29 @@ public sealed class TicketFormTests : IDisposable
 	}
 
 	[Fact]
+	public async Task AFileThatCannotBeReadIsSkippedWithAMessage()
+	{
+		var dir = Directory.CreateTempSubdirectory().FullName;
+		string held = Path.Combine(dir, "held.log"), note = Path.Combine(dir, "note.txt");
+		File.WriteAllText(held, "in use");
+		File.WriteAllText(note, "hello");
+		using (new FileStream(held, FileMode.Open, FileAccess.Read, FileShare.None))
+		{
+			var (labels, error) = await OnUi(async () =>
+			{
+				var f = await Open();
+				var chosen = Task.Run(() => Choose($"\"{held}\" \"{note}\""));
+				Click(f, "Attach a file...");
+				await chosen;
+				return (All(f).OfType<Label>().Select(l => l.Text).ToArray(), Error(f).Text);
+			});
+			Assert.Contains("note.txt", labels);
+			Assert.DoesNotContain("held.log", labels);
+			Assert.StartsWith("Could not attach held.log: ", error);
+		}
+	}
+
+	[Fact]
 	public async Task TrayMenuOpensOneFormAtATime()
 	{
 		await OnUi(async () =>
@@ -190,6 +214,20 @@ public sealed class TicketFormTests : IDisposable
 		f.Show();
 		await shown.Task;
 		return f;
+	}
+
+	[DllImport("user32.dll", CharSet = CharSet.Unicode)] static extern nint FindWindow(string? cls, string title);
+	[DllImport("user32.dll")] static extern nint GetDlgItem(nint dlg, int id);
+	[DllImport("user32.dll", CharSet = CharSet.Unicode)] static extern nint SendMessage(nint h, int msg, nint w, string l);
+
+	/// <summary>Types the names into the file name box (1152) of the dialog "Attach a file" and clicks Open (IDOK).</summary>
+	static void Choose(string names)
+	{
+		nint dlg = 0;
+		for (var end = DateTime.UtcNow.AddSeconds(15); dlg == 0 && DateTime.UtcNow < end; Thread.Sleep(200)) dlg = FindWindow(null, "Attach a file");
+		Thread.Sleep(500);
+		SendMessage(GetDlgItem(dlg, 1152), 0x000C, 0, names); // WM_SETTEXT
+		SendMessage(GetDlgItem(dlg, 1), 0x00F5, 0, "");       // BM_CLICK
 	}
 
 	static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => All(x).Prepend(x));

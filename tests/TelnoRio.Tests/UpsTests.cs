@@ -38,9 +38,16 @@ public class UpsTests
 	}
 
 	[Fact]
-	public async Task UnknownUpsAndNoServerAreUnreachable()
+	public async Task UnknownUpsNoServerAndASilentOneAreUnreachable()
 	{
+		// A server that takes the connection and never answers: the read times out after 4 s.
+		using var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+		silent.Start();
 		var ups = new UpsWatch(_ => { });
+		ups.FromHub(Nut(port: ((System.Net.IPEndPoint)silent.LocalEndpoint).Port));
+		await TestEnv.Until(() => ups.State == "unreachable");
+		ups.FromHub(null);
+		ups = new UpsWatch(_ => { });
 		ups.FromHub(Nut("nosuch"));
 		await TestEnv.Until(() => ups.State == "unreachable");
 		Assert.Equal("The UPS has no NUT device called 'nosuch'.", ups.Error);

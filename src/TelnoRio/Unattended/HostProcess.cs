@@ -41,6 +41,9 @@ internal sealed class HostProcess
         _toHost = toHost;
     }
 
+    /// <summary>The process handle is closed once the service no longer holds this object.</summary>
+    ~HostProcess() => Native.CloseHandle(_process);
+
     /// <summary>
     /// A zero timeout makes WaitForSingleObject return at once, and 258 (WAIT_TIMEOUT) means the
     /// process handle is not yet signalled, so the process is still running.

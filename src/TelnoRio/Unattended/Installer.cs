@@ -118,6 +118,9 @@ internal static class Installer
 		}
 	}
 
+	/// <summary>Set by InstallFolder once the old copy is moved aside to OldDir.</summary>
+	static bool movedAside;
+
 	internal static string StagingDir => InstallDir + ".new";
 	internal static string OldDir => InstallDir + ".old";
 
@@ -173,12 +176,13 @@ internal static class Installer
 			{
 				// Up to 10 tries, one second apart. After the ninth failure, the next one falls
 				// through to copying over.
-				try { Directory.Move(InstallDir, OldDir); break; }
+				try { Directory.Move(InstallDir, OldDir); movedAside = true; break; }
 				catch (IOException) when (tries < 9) { Thread.Sleep(1000); KillInstalled(); }
 				catch (IOException ex) { Log("could not move the old copy aside (" + ex.Message + "); copying over it"); break; }
 			}
-			// OldDir was deleted at the start, so its presence proves that the move succeeded.
-			if (!Directory.Exists(OldDir))
+			// Only a move that succeeded counts: a leftover OldDir that could not be deleted at the
+			// start is there all the same.
+			if (!movedAside)
 			{
 				// The old copy could not be moved aside: copy the new files over it.
 				foreach (var f in Directory.EnumerateFiles(StagingDir, "*", SearchOption.AllDirectories))
@@ -282,7 +286,7 @@ internal static class Installer
 						return 1603;
 					}
 					// True only when an old copy was set aside; the rollback below needs it.
-					grew = Directory.Exists(OldDir);
+					grew = movedAside;
 				}
 				else
 				{
@@ -312,8 +316,9 @@ internal static class Installer
 			using (var pol = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System"))
 			{
 				// Bit 1 is set only when missing; any other bits already set are kept.
-				if (pol.GetValue("SoftwareSASGeneration") is not int sas || (sas & 1) == 0)
-					pol.SetValue("SoftwareSASGeneration", 1, RegistryValueKind.DWord);
+				if (pol.GetValue("SoftwareSASGeneration") is not int sas) sas = 0;
+				if ((sas & 1) == 0)
+					pol.SetValue("SoftwareSASGeneration", sas | 1, RegistryValueKind.DWord);
 			}
 			// The service runs the installed copy with --service.
 			var binPath = "\"" + InstalledExe + "\" --service";

@@ -176,12 +176,14 @@ internal sealed class TicketForm : Form
     {
         using var dlg = new OpenFileDialog { Title = "Attach a file", Multiselect = true };
         if (dlg.ShowDialog(this) != DialogResult.OK) return;
+        // A skipped file's message is shown after the loop, so a later file's Add does not clear it.
+        string? skipped = null;
         foreach (var path in dlg.FileNames)
         {
             var fi = new FileInfo(path);
             // 10 * 1024 * 1024 = 10,485,760 bytes. A larger file is skipped with a message, and
             // the rest of the selection continues.
-            if (fi.Length > 10 * 1024 * 1024) { _error.Text = fi.Name + " is over 10 MB, too big to send."; continue; }
+            if (fi.Length > 10 * 1024 * 1024) { skipped = fi.Name + " is over 10 MB, too big to send."; continue; }
             string mime;
             // Extensions are matched case-insensitively. Anything unlisted is sent as
             // application/octet-stream and gets no thumbnail.
@@ -196,8 +198,13 @@ internal sealed class TicketForm : Form
                 case ".log": mime = "text/plain"; break;
                 default: mime = "application/octet-stream"; break;
             }
-            Add(fi.Name, mime, File.ReadAllBytes(path));
+            // A file that cannot be read, such as one another program holds open, is skipped too.
+            byte[] data;
+            try { data = File.ReadAllBytes(path); }
+            catch (Exception ex) { skipped = "Could not attach " + fi.Name + ": " + ex.Message; continue; }
+            Add(fi.Name, mime, data);
         }
+        if (skipped != null) _error.Text = skipped;
     }
 
     private void Add(string name, string mime, byte[] data)
@@ -212,7 +219,11 @@ internal sealed class TicketForm : Form
 
     private void RenderFiles()
     {
+        // The old rows and their thumbnails are disposed after the click that may come from one
+        // of their Remove links is over.
+        var old = _files.Controls.Cast<Control>().ToArray();
         _files.Controls.Clear();
+        BeginInvoke(() => { foreach (var row in old) { var pics = row.Controls.OfType<PictureBox>().ToArray(); row.Dispose(); foreach (var p in pics) p.Image?.Dispose(); } });
         foreach (var f in _attached.ToList())
         {
             var row = new FlowLayoutPanel { AutoSize = true, BackColor = Page, Padding = new Padding(4), Margin = new Padding(0, 4, 6, 0) };

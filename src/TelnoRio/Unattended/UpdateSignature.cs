@@ -81,6 +81,7 @@ internal static class WinTrust
             Guid action = new("00AAC56B-CD44-11d0-8CC2-00C04FC295EE");      // WINTRUST_ACTION_GENERIC_VERIFY_V2
             return WinVerifyTrust(IntPtr.Zero, ref action, ref d) == 0;     // 0 = ERROR_SUCCESS
         }
-        finally { Marshal.FreeHGlobal(info); }
+        // DestroyStructure frees the native copy of the path that StructureToPtr made.
+        finally { Marshal.DestroyStructure<FILE_INFO>(info); Marshal.FreeHGlobal(info); }
     }
 }

@@ -94,7 +94,8 @@ internal sealed class UpsWatch
                 if (lowReads >= 2 && !_shutdownStarted) ShutDown(flags);
                 if (_shutdownStarted && !batt && !f.Contains("FSD")) AbortShutdown(); // power is back
             }
-            catch (OperationCanceledException) { break; }
+            // Only a stop ends the loop: the read's own four-second timeout is an unreachable UPS.
+            catch (OperationCanceledException) when (ct.IsCancellationRequested) { break; }
             catch (Exception e)
             {
                 lowReads = 0;
