@@ -12,6 +12,11 @@ namespace LiveKit.Proto {
       , pb::IBufferMessage
   {
     /// <summary>
+    /// Shared by all callers; its factory makes a fresh, empty FfiResponse for every parse.
+    /// </summary>
+    private static readonly pb::MessageParser<FfiResponse> _parser = new pb::MessageParser<FfiResponse>(() => new FfiResponse());
+
+    /// <summary>
     /// Collects wire fields that have no member here while parsing, so they survive when the
     /// response is encoded again.
     /// </summary>
