@@ -181,10 +181,9 @@ internal sealed class HostProcess
 
                 // Move that token onto the user's session. Requires SYSTEM's
                 // SeTcbPrivilege, which the service has; an admin does not.
-                var session = sessionId;
                 // The buffer length is sizeof(uint), which is 4 bytes for the session id.
                 if (!Native.SetTokenInformation(childToken, Native.TokenSessionId,
-                        ref session, sizeof(uint)))
+                        ref sessionId, sizeof(uint)))
                     throw new InvalidOperationException(
                         $"SetTokenInformation {Marshal.GetLastWin32Error()}");
             }

@@ -274,7 +274,7 @@ internal sealed class TicketForm : Form
             ["phone"] = _phone.Text.Trim(),
             ["subject"] = subject,
             ["details"] = _details.Text.Trim(),
-            ["files"] = new JsonArray(_attached.Select(f => (JsonNode)new JsonObject { ["name"] = f.Name, ["mime"] = f.Mime, ["data"] = System.Convert.ToBase64String(f.Data) }).ToArray()),
+            ["files"] = new JsonArray(_attached.Select(f => new JsonObject { ["name"] = f.Name, ["mime"] = f.Mime, ["data"] = System.Convert.ToBase64String(f.Data) }).ToArray()),
         };
         // The pipe call runs on a worker thread so the window keeps painting. The await resumes on
         // the UI thread, where the controls below are touched.

@@ -19,8 +19,7 @@ internal static class TicketPipe
         {
             using NamedPipeClientStream ns = new(".", Name, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Identification);
             ns.Connect(5000);
-            StreamWriter sw = new(ns, new UTF8Encoding(false), bufferSize: -1, leaveOpen: true) { AutoFlush = true };
-            using StreamWriter _sw = sw;
+            using StreamWriter sw = new(ns, new UTF8Encoding(false), bufferSize: -1, leaveOpen: true) { AutoFlush = true };
             using StreamReader sr = new(ns, Encoding.UTF8, true, bufferSize: -1, leaveOpen: true);
             sw.WriteLine(req.ToJsonString());
             string? line = sr.ReadLine();
